@@ -1010,7 +1010,7 @@ namespace iutility
         public static String SysCol6209ENV = "SYSCOL6209";
         public static String SysCol6209VALUE = "SYSCOL6209";
         public static String SysLTW6209ENV = "SYSLTW6209";
-        public static String SysLTW6209VALUE;
+        public static String SysLTW6209VALUE = "SYSLTW6209";
 
         /// <summary>
         /// The tenth sub-block carries a two-digit suffix, so its strings end in 62010

@@ -66,6 +66,14 @@ namespace iutility.Tests
         }
 
         [Fact]
+        public void SysLTW6209ValueReadsTheSysLTW6209Entry()
+        {
+            LoadLines("SYSLTW6209=0.35");
+
+            Assert.Equal("0.35", Properties.Get(Properties.SysLTW6209VALUE));
+        }
+
+        [Fact]
         public void LoadOfAMissingFileThrows()
         {
             String sFilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
