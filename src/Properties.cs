@@ -3602,13 +3602,14 @@ namespace iutility
         /// </summary>
         public static void Load(String sFilePath)
         {
-            // prop is assigned before the bag's Load runs, so if that call throws, prop already
-            // points at the new, possibly partly filled bag, and the previous bag can no longer be
-            // reached from here.
-            prop = new PropertyBag();
+            // prop takes the new bag only after its Load has run, so if that call throws, the
+            // previous bag and its settings stay; with no previous bag, the new one stands in.
+            PropertyBag bag = new PropertyBag();
+            prop = prop ?? bag;
             // The new Properties instance is made only to be passed along; because every field of
             // this class is static, the instance adds no state of its own.
-            prop.Load(new Properties(), sFilePath);
+            bag.Load(new Properties(), sFilePath);
+            prop = bag;
         }
 
 

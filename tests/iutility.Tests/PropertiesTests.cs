@@ -74,11 +74,13 @@ namespace iutility.Tests
         }
 
         [Fact]
-        public void LoadOfAMissingFileThrows()
+        public void LoadOfAMissingFileThrowsAndKeepsTheEarlierSettings()
         {
+            LoadLines("LAY62020=7");
             String sFilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
 
             Assert.Throws<FileNotFoundException>(() => Properties.Load(sFilePath));
+            Assert.Equal(7, Properties.GetInt(Properties.E_62020VALUE));
         }
     }
 }
