@@ -3487,35 +3487,31 @@ namespace iutility
         /// names two separate entries, unlike the layer pairs above whose two fields share one
         /// string.
         /// </summary>
-        public static string EL_LADDER_WIDTHENV = "EL_LADDER_WIDTHENV";
-        public static string EL_LADDER_WIDTHVALUE = "EL_LADDER_WIDTH";
+        public static String EL_LADDER_WIDTHENV = "EL_LADDER_WIDTHENV";
+        public static String EL_LADDER_WIDTHVALUE = "EL_LADDER_WIDTH";
         /// <summary>
         /// The R_ and F_ width keys keep their prefix inside the strings, so R_EL_LADDER_WIDTH and
         /// EL_LADDER_WIDTH are different entries even though one ends with the other; an EndsWith
         /// or substring search would match both.
         /// </summary>
-        public static string R_EL_LADDER_WIDTHENV = "R_EL_LADDER_WIDTHENV";
-        public static string R_EL_LADDER_WIDTHVALUE = "R_EL_LADDER_WIDTH";
-        /// <summary>
-        /// String, string and System.String in these declarations all name the same type, so the
-        /// mixed spellings change nothing at compile time or run time.
-        /// </summary>
-        public static System.String F_EL_LADDER_WIDTHENV = "F_EL_LADDER_WIDTHENV";
-        public static System.String F_EL_LADDER_WIDTHVALUE = "F_EL_LADDER_WIDTH";
+        public static String R_EL_LADDER_WIDTHENV = "R_EL_LADDER_WIDTHENV";
+        public static String R_EL_LADDER_WIDTHVALUE = "R_EL_LADDER_WIDTH";
+        public static String F_EL_LADDER_WIDTHENV = "F_EL_LADDER_WIDTHENV";
+        public static String F_EL_LADDER_WIDTHVALUE = "F_EL_LADDER_WIDTH";
         /// <summary>
         /// Ladder scale keys come in a plain and an R_ form only, unlike the width keys, which also
         /// have an F_ form.
         /// </summary>
-        public static System.String EL_LADDER_SCALEENV = "EL_LADDER_SCALEENV";
-        public static System.String EL_LADDER_SCALEVALUE = "EL_LADDER_SCALE";
-        public static System.String R_EL_LADDER_SCALEENV = "R_EL_LADDER_SCALEENV";
-        public static System.String R_EL_LADDER_SCALEVALUE = "R_EL_LADDER_SCALE";
+        public static String EL_LADDER_SCALEENV = "EL_LADDER_SCALEENV";
+        public static String EL_LADDER_SCALEVALUE = "EL_LADDER_SCALE";
+        public static String R_EL_LADDER_SCALEENV = "R_EL_LADDER_SCALEENV";
+        public static String R_EL_LADDER_SCALEVALUE = "R_EL_LADDER_SCALE";
         /// <summary>
         /// Radiator_langdbredd keeps its mixed case in both strings, so an ordinal comparison
         /// treats radiator_langdbredd as a different key.
         /// </summary>
-        public static System.String Radiator_langdbreddENV = "Radiator_langdbreddENV";
-        public static System.String Radiator_langdbreddVALUE = "Radiator_langdbredd";
+        public static String Radiator_langdbreddENV = "Radiator_langdbreddENV";
+        public static String Radiator_langdbreddVALUE = "Radiator_langdbredd";
         /// <summary>
         /// Steg_bredd and Steg_pline_bredd share the Steg_ start and the bredd end but differ by
         /// pline_, so neither string is a prefix of the other and each names its own entry.
@@ -3550,17 +3546,17 @@ namespace iutility
         /// methods assigns them directly; anything that reads them has to run after some code has
         /// set them.
         /// </summary>
-        public static string HOME_DIR;
-        public static string LOG_DIR;
-        public static string LOG_FILE_SQL;
-        public static string LOG_FILE_TRACE;
-        public static string LOG_FILE_ERROR;
+        public static String HOME_DIR;
+        public static String LOG_DIR;
+        public static String LOG_FILE_SQL;
+        public static String LOG_FILE_TRACE;
+        public static String LOG_FILE_ERROR;
         /// <summary>
         /// The size and count limits start at 0 for the same reason. They are plain ints with no
         /// range enforced here, so negative or zero values are accepted as written.
         /// </summary>
-        public static int LOG_MAX_FILE_SIZE;
-        public static int LOG_MAX_FILES;
+        public static Int32 LOG_MAX_FILE_SIZE;
+        public static Int32 LOG_MAX_FILES;
 
         /// <summary>
         /// The log switches start as false until assigned; since they are public static, one
